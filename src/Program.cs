@@ -1,0 +1,18 @@
+using System;
+using System.Configuration;
+using System.Windows.Forms;
+using MicroFour.StrataFrame.DataAccess;
+
+namespace StrataListViewBasics
+{
+	static class Program
+	{
+		[STAThread]
+		static void Main()
+		{
+			DataLayer.ConnectionString = ConfigurationManager.ConnectionStrings["Customers"].ConnectionString;
+			Application.EnableVisualStyles();
+			Application.Run(new Form1());
+		}
+	}
+}
