@@ -11,7 +11,6 @@ namespace StrataListViewBasics
 		static void Main()
 		{
 			DataLayer.ConnectionString = ConfigurationManager.ConnectionStrings["Customers"].ConnectionString;
-			Application.EnableVisualStyles();
 			Application.Run(new Form1());
 		}
 	}

@@ -200,17 +200,14 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 		private void DrawCell(Graphics graphics, StrataListViewItemBase cell, Rectangle bounds, Font link)
 		{
 			graphics.SetClip(bounds);
-			int left = bounds.X + CellPadding;
+			int textLeft = TextLeft(cell, bounds.X);
 			if (cell.CheckBoxSupport == StrataCheckBoxSupportType.Standard)
-			{
-				ControlPaint.DrawCheckBox(graphics, left, bounds.Y + (LineHeight - CheckBoxSize) / 2, CheckBoxSize, CheckBoxSize, cell.CheckedState == StrataCheckedState.Checked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
-				left += CheckBoxSize + CellPadding;
-			}
+				ControlPaint.DrawCheckBox(graphics, bounds.X + CellPadding, bounds.Y + (LineHeight - CheckBoxSize) / 2, CheckBoxSize, CheckBoxSize, cell.CheckedState == StrataCheckedState.Checked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
 			Image image = Image(cell.ImageKey);
 			if (image != null)
-				graphics.DrawImage(image, left, bounds.Y + (LineHeight - ImageSize) / 2, ImageSize, ImageSize);
+				graphics.DrawImage(image, textLeft - CellPadding - ImageSize, bounds.Y + (LineHeight - ImageSize) / 2, ImageSize, ImageSize);
 
-			Rectangle content = new Rectangle(TextLeft(cell, bounds.X), bounds.Y, bounds.Right - CellPadding - TextLeft(cell, bounds.X), LineHeight);
+			Rectangle content = new Rectangle(textLeft, bounds.Y, bounds.Right - CellPadding - textLeft, LineHeight);
 			if (cell.EmbeddedControl == StrataEmbeddedControlType.ProgressBar && cell.ProgressVisible)
 				DrawProgress(graphics, cell, Rectangle.Inflate(content, 0, -4));
 			else if (cell.EmbeddedControl == StrataEmbeddedControlType.Link)
