@@ -106,7 +106,9 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 
 		private int ColumnLeft(int column) => Columns.Take(column).Sum(c => c.Width);
 
-		private Image Image(string key) => SmallImageList != null && !string.IsNullOrEmpty(key) && SmallImageList.Images.ContainsKey(key) ? SmallImageList.Images[key] : null;
+		private bool HasImage(string key) => SmallImageList != null && !string.IsNullOrEmpty(key) && SmallImageList.Images.ContainsKey(key);
+
+		private Image Image(string key) => HasImage(key) ? SmallImageList.Images[key] : null;
 
 		/// <summary>The left edge of a cell's text: after its check box and its image, where it has them.</summary>
 		private int TextLeft(StrataListViewItemBase cell, int cellLeft)
@@ -114,7 +116,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 			int left = cellLeft + CellPadding;
 			if (cell.CheckBoxSupport == StrataCheckBoxSupportType.Standard)
 				left += CheckBoxSize + CellPadding;
-			if (Image(cell.ImageKey) != null)
+			if (HasImage(cell.ImageKey))
 				left += ImageSize + CellPadding;
 			return left;
 		}
@@ -125,8 +127,11 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 			_ScrollBar.LargeChange = view;
 			_ScrollBar.Maximum = Math.Max(0, content - 1);
 			_ScrollBar.Enabled = content > view;
-			_ScrollBar.Value = Math.Max(0, Math.Min(_ScrollBar.Value, content - view));
+			ScrollTo(_ScrollBar.Value);
 		}
+
+		/// <summary>Scrolls to that offset, kept between the top and the last full view.</summary>
+		private void ScrollTo(int value) => _ScrollBar.Value = Math.Max(0, Math.Min(value, _ScrollBar.Maximum - _ScrollBar.LargeChange + 1));
 
 		protected override void OnResize(System.EventArgs e)
 		{
@@ -137,8 +142,7 @@ namespace MicroFour.StrataFrame.UI.Windows.Forms
 		protected override void OnMouseWheel(MouseEventArgs e)
 		{
 			base.OnMouseWheel(e);
-			int last = Math.Max(0, _ScrollBar.Maximum - _ScrollBar.LargeChange + 1);
-			_ScrollBar.Value = Math.Max(0, Math.Min(last, _ScrollBar.Value - e.Delta / 120 * 3 * LineHeight));
+			ScrollTo(_ScrollBar.Value - e.Delta / 120 * 3 * LineHeight);
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
