@@ -82,7 +82,7 @@ namespace StrataListViewBasics
 			this.PageSimpleChecked = new MicroFour.StrataFrame.UI.Windows.Forms.PanelManagerPage();
 			this.lstSimpleCheck = new MicroFour.StrataFrame.UI.Windows.Forms.StrataListView();
 			this.themedGroupBox2 = new MicroFour.StrataFrame.UI.Windows.Forms.ThemedGroupBox();
-			this.linkLabel1 = new MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel();
+			this.lnkSimpleSelectNone = new MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel();
 			this.lnkSimpleSelectAll = new MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel();
 			this.lnkViewSimpleChecked = new MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel();
 			this.label2 = new MicroFour.StrataFrame.UI.Windows.Forms.Label();
@@ -557,7 +557,7 @@ namespace StrataListViewBasics
 			// 
 			// themedGroupBox2
 			// 
-			this.themedGroupBox2.Controls.Add(this.linkLabel1);
+			this.themedGroupBox2.Controls.Add(this.lnkSimpleSelectNone);
 			this.themedGroupBox2.Controls.Add(this.lnkSimpleSelectAll);
 			this.themedGroupBox2.Controls.Add(this.lnkViewSimpleChecked);
 			this.themedGroupBox2.Controls.Add(this.label2);
@@ -574,20 +574,20 @@ namespace StrataListViewBasics
 			this.themedGroupBox2.TitleStyle = MicroFour.StrataFrame.UI.ThemedGroupBoxTitleType.SectionHeaderTitle;
 			this.themedGroupBox2.TransparentBackground = false;
 			// 
-			// linkLabel1
+			// lnkSimpleSelectNone
 			// 
-			this.linkLabel1.AutoSize = true;
-			this.linkLabel1.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.linkLabel1.IgnoreManageReadOnlyState = true;
-			this.linkLabel1.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
-			this.linkLabel1.Location = new System.Drawing.Point(221, 82);
-			this.linkLabel1.Name = "linkLabel1";
-			this.linkLabel1.ParentContainer = this;
-			this.linkLabel1.Size = new System.Drawing.Size(69, 13);
-			this.linkLabel1.TabIndex = 4;
-			this.linkLabel1.TabStop = true;
-			this.linkLabel1.Text = "Check None";
-			this.linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+			this.lnkSimpleSelectNone.AutoSize = true;
+			this.lnkSimpleSelectNone.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lnkSimpleSelectNone.IgnoreManageReadOnlyState = true;
+			this.lnkSimpleSelectNone.LinkBehavior = System.Windows.Forms.LinkBehavior.HoverUnderline;
+			this.lnkSimpleSelectNone.Location = new System.Drawing.Point(221, 82);
+			this.lnkSimpleSelectNone.Name = "lnkSimpleSelectNone";
+			this.lnkSimpleSelectNone.ParentContainer = this;
+			this.lnkSimpleSelectNone.Size = new System.Drawing.Size(69, 13);
+			this.lnkSimpleSelectNone.TabIndex = 4;
+			this.lnkSimpleSelectNone.TabStop = true;
+			this.lnkSimpleSelectNone.Text = "Check None";
+			this.lnkSimpleSelectNone.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkSimpleSelectNone_LinkClicked);
 			// 
 			// lnkSimpleSelectAll
 			// 
@@ -798,7 +798,7 @@ namespace StrataListViewBasics
 		private MicroFour.StrataFrame.UI.Windows.Forms.StrataListView lstSimpleCheck;
 		private MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel lnkViewSimpleChecked;
 		private MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel lnkSimpleSelectAll;
-		private MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel linkLabel1;
+		private MicroFour.StrataFrame.UI.Windows.Forms.LinkLabel lnkSimpleSelectNone;
 		private MicroFour.StrataFrame.UI.Windows.Forms.PanelManagerPage PageLink;
 		private MicroFour.StrataFrame.UI.Windows.Forms.StrataListView lstLink;
 		private MicroFour.StrataFrame.UI.Windows.Forms.ThemedGroupBox themedGroupBox3;

@@ -394,7 +394,7 @@ namespace StrataListViewBasics
 				item.SubItems[0].CheckedState = Rendering.Enums.StrataCheckedState.Checked;
 		}
 
-		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void lnkSimpleSelectNone_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			foreach (StrataListViewItem item in lstSimpleCheck.Items)
 				item.SubItems[0].CheckedState = Rendering.Enums.StrataCheckedState.Unchecked;

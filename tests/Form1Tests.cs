@@ -111,7 +111,7 @@ public class Form1Tests : IDisposable
 		StrataListView list = Get<StrataListView>("lstSimpleCheck");
 		ClickLink("lnkSimpleSelectAll");
 		Assert.Equal(12, list.GetCheckedItems(1).Count);
-		ClickLink("linkLabel1");
+		ClickLink("lnkSimpleSelectNone");
 		Assert.Empty(list.GetCheckedItems(1));
 
 		Click(list, Column1 + 6, FirstLineMiddle + LineHeight);
