@@ -36,24 +36,24 @@ namespace StrataListViewBasics
 			MicroFour.StrataFrame.UI.Windows.Forms.ThemedLinkMenuItem themedLinkMenuItem9 = new MicroFour.StrataFrame.UI.Windows.Forms.ThemedLinkMenuItem();
 			MicroFour.StrataFrame.UI.Windows.Forms.ThemedLinkMenuItem themedLinkMenuItem11 = new MicroFour.StrataFrame.UI.Windows.Forms.ThemedLinkMenuItem();
 			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn1 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn69 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn5 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn2 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn63 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn70 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
 			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn3 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn4 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn64 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn71 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn5 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
 			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn6 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn65 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn72 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
 			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn7 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn66 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn73 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
 			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn8 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
-			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn67 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn9 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn10 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn11 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn12 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn13 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn14 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn15 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn16 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn17 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
+			MicroFour.StrataFrame.UI.Collections.StrataListViewColumn strataListViewColumn18 = new MicroFour.StrataFrame.UI.Collections.StrataListViewColumn();
 			this.themedSplitContainer1 = new MicroFour.StrataFrame.UI.Windows.Forms.ThemedSplitContainer();
 			this.tlmMenu = new MicroFour.StrataFrame.UI.Windows.Forms.ThemedLinkMenu();
 			this.pmMain = new MicroFour.StrataFrame.UI.Windows.Forms.PanelManager();
@@ -216,15 +216,15 @@ namespace StrataListViewBasics
 			strataListViewColumn1.Name = "StrataListViewColumn1";
 			strataListViewColumn1.Text = "";
 			strataListViewColumn1.Width = 24;
-			strataListViewColumn69.Name = "StrataListViewColumn2";
-			strataListViewColumn69.Text = "Address";
-			strataListViewColumn69.Width = 350;
-			strataListViewColumn5.Name = "StrataListViewColumn3";
-			strataListViewColumn5.Text = "Country";
-			strataListViewColumn5.Width = 250;
+			strataListViewColumn2.Name = "StrataListViewColumn2";
+			strataListViewColumn2.Text = "Address";
+			strataListViewColumn2.Width = 350;
+			strataListViewColumn3.Name = "StrataListViewColumn3";
+			strataListViewColumn3.Text = "Country";
+			strataListViewColumn3.Width = 250;
 			this.lstHeaderFooter.Columns.Add(strataListViewColumn1);
-			this.lstHeaderFooter.Columns.Add(strataListViewColumn69);
-			this.lstHeaderFooter.Columns.Add(strataListViewColumn5);
+			this.lstHeaderFooter.Columns.Add(strataListViewColumn2);
+			this.lstHeaderFooter.Columns.Add(strataListViewColumn3);
 			this.lstHeaderFooter.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstHeaderFooter.Location = new System.Drawing.Point(0, 0);
 			this.lstHeaderFooter.Name = "lstHeaderFooter";
@@ -295,18 +295,18 @@ namespace StrataListViewBasics
 			// 
 			// lstStandard
 			// 
-			strataListViewColumn2.Name = "StrataListViewColumn1";
-			strataListViewColumn2.Text = "";
-			strataListViewColumn2.Width = 24;
-			strataListViewColumn63.Name = "StrataListViewColumn2";
-			strataListViewColumn63.Text = "Customer";
-			strataListViewColumn63.Width = 250;
-			strataListViewColumn70.Name = "StrataListViewColumn3";
-			strataListViewColumn70.Text = "Address";
-			strataListViewColumn70.Width = 350;
-			this.lstStandard.Columns.Add(strataListViewColumn2);
-			this.lstStandard.Columns.Add(strataListViewColumn63);
-			this.lstStandard.Columns.Add(strataListViewColumn70);
+			strataListViewColumn4.Name = "StrataListViewColumn1";
+			strataListViewColumn4.Text = "";
+			strataListViewColumn4.Width = 24;
+			strataListViewColumn5.Name = "StrataListViewColumn2";
+			strataListViewColumn5.Text = "Customer";
+			strataListViewColumn5.Width = 250;
+			strataListViewColumn6.Name = "StrataListViewColumn3";
+			strataListViewColumn6.Text = "Address";
+			strataListViewColumn6.Width = 350;
+			this.lstStandard.Columns.Add(strataListViewColumn4);
+			this.lstStandard.Columns.Add(strataListViewColumn5);
+			this.lstStandard.Columns.Add(strataListViewColumn6);
 			this.lstStandard.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstStandard.Location = new System.Drawing.Point(0, 0);
 			this.lstStandard.Name = "lstStandard";
@@ -369,18 +369,18 @@ namespace StrataListViewBasics
 			// 
 			// lstProgress
 			// 
-			strataListViewColumn3.Name = "StrataListViewColumn1";
-			strataListViewColumn3.Text = "";
-			strataListViewColumn3.Width = 24;
-			strataListViewColumn4.Name = "StrataListViewColumn2";
-			strataListViewColumn4.Text = "Customer";
-			strataListViewColumn4.Width = 250;
-			strataListViewColumn64.Name = "StrataListViewColumn3";
-			strataListViewColumn64.Text = "Progress";
-			strataListViewColumn64.Width = 350;
-			this.lstProgress.Columns.Add(strataListViewColumn3);
-			this.lstProgress.Columns.Add(strataListViewColumn4);
-			this.lstProgress.Columns.Add(strataListViewColumn64);
+			strataListViewColumn7.Name = "StrataListViewColumn1";
+			strataListViewColumn7.Text = "";
+			strataListViewColumn7.Width = 24;
+			strataListViewColumn8.Name = "StrataListViewColumn2";
+			strataListViewColumn8.Text = "Customer";
+			strataListViewColumn8.Width = 250;
+			strataListViewColumn9.Name = "StrataListViewColumn3";
+			strataListViewColumn9.Text = "Progress";
+			strataListViewColumn9.Width = 350;
+			this.lstProgress.Columns.Add(strataListViewColumn7);
+			this.lstProgress.Columns.Add(strataListViewColumn8);
+			this.lstProgress.Columns.Add(strataListViewColumn9);
 			this.lstProgress.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstProgress.Location = new System.Drawing.Point(0, 0);
 			this.lstProgress.Name = "lstProgress";
@@ -461,18 +461,18 @@ namespace StrataListViewBasics
 			// 
 			// lstLink
 			// 
-			strataListViewColumn71.Name = "StrataListViewColumn1";
-			strataListViewColumn71.Text = "";
-			strataListViewColumn71.Width = 24;
-			strataListViewColumn6.Name = "StrataListViewColumn2";
-			strataListViewColumn6.Text = "Customer";
-			strataListViewColumn6.Width = 250;
-			strataListViewColumn65.Name = "StrataListViewColumn3";
-			strataListViewColumn65.Text = "Address";
-			strataListViewColumn65.Width = 350;
-			this.lstLink.Columns.Add(strataListViewColumn71);
-			this.lstLink.Columns.Add(strataListViewColumn6);
-			this.lstLink.Columns.Add(strataListViewColumn65);
+			strataListViewColumn10.Name = "StrataListViewColumn1";
+			strataListViewColumn10.Text = "";
+			strataListViewColumn10.Width = 24;
+			strataListViewColumn11.Name = "StrataListViewColumn2";
+			strataListViewColumn11.Text = "Customer";
+			strataListViewColumn11.Width = 250;
+			strataListViewColumn12.Name = "StrataListViewColumn3";
+			strataListViewColumn12.Text = "Address";
+			strataListViewColumn12.Width = 350;
+			this.lstLink.Columns.Add(strataListViewColumn10);
+			this.lstLink.Columns.Add(strataListViewColumn11);
+			this.lstLink.Columns.Add(strataListViewColumn12);
 			this.lstLink.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstLink.Location = new System.Drawing.Point(0, 0);
 			this.lstLink.Name = "lstLink";
@@ -536,18 +536,18 @@ namespace StrataListViewBasics
 			// 
 			// lstSimpleCheck
 			// 
-			strataListViewColumn72.Name = "StrataListViewColumn1";
-			strataListViewColumn72.Text = "";
-			strataListViewColumn72.Width = 24;
-			strataListViewColumn7.Name = "StrataListViewColumn2";
-			strataListViewColumn7.Text = "Customer";
-			strataListViewColumn7.Width = 250;
-			strataListViewColumn66.Name = "StrataListViewColumn3";
-			strataListViewColumn66.Text = "Address";
-			strataListViewColumn66.Width = 350;
-			this.lstSimpleCheck.Columns.Add(strataListViewColumn72);
-			this.lstSimpleCheck.Columns.Add(strataListViewColumn7);
-			this.lstSimpleCheck.Columns.Add(strataListViewColumn66);
+			strataListViewColumn13.Name = "StrataListViewColumn1";
+			strataListViewColumn13.Text = "";
+			strataListViewColumn13.Width = 24;
+			strataListViewColumn14.Name = "StrataListViewColumn2";
+			strataListViewColumn14.Text = "Customer";
+			strataListViewColumn14.Width = 250;
+			strataListViewColumn15.Name = "StrataListViewColumn3";
+			strataListViewColumn15.Text = "Address";
+			strataListViewColumn15.Width = 350;
+			this.lstSimpleCheck.Columns.Add(strataListViewColumn13);
+			this.lstSimpleCheck.Columns.Add(strataListViewColumn14);
+			this.lstSimpleCheck.Columns.Add(strataListViewColumn15);
 			this.lstSimpleCheck.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstSimpleCheck.Location = new System.Drawing.Point(0, 0);
 			this.lstSimpleCheck.Name = "lstSimpleCheck";
@@ -676,18 +676,18 @@ namespace StrataListViewBasics
 			// 
 			// lstGrouping
 			// 
-			strataListViewColumn73.Name = "StrataListViewColumn1";
-			strataListViewColumn73.Text = "";
-			strataListViewColumn73.Width = 24;
-			strataListViewColumn8.Name = "StrataListViewColumn2";
-			strataListViewColumn8.Text = "Customer";
-			strataListViewColumn8.Width = 250;
-			strataListViewColumn67.Name = "StrataListViewColumn3";
-			strataListViewColumn67.Text = "Address";
-			strataListViewColumn67.Width = 350;
-			this.lstGrouping.Columns.Add(strataListViewColumn73);
-			this.lstGrouping.Columns.Add(strataListViewColumn8);
-			this.lstGrouping.Columns.Add(strataListViewColumn67);
+			strataListViewColumn16.Name = "StrataListViewColumn1";
+			strataListViewColumn16.Text = "";
+			strataListViewColumn16.Width = 24;
+			strataListViewColumn17.Name = "StrataListViewColumn2";
+			strataListViewColumn17.Text = "Customer";
+			strataListViewColumn17.Width = 250;
+			strataListViewColumn18.Name = "StrataListViewColumn3";
+			strataListViewColumn18.Text = "Address";
+			strataListViewColumn18.Width = 350;
+			this.lstGrouping.Columns.Add(strataListViewColumn16);
+			this.lstGrouping.Columns.Add(strataListViewColumn17);
+			this.lstGrouping.Columns.Add(strataListViewColumn18);
 			this.lstGrouping.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstGrouping.Location = new System.Drawing.Point(0, 0);
 			this.lstGrouping.Name = "lstGrouping";
