@@ -246,11 +246,11 @@ namespace StrataListViewBasics
 		/// </summary>
 		private void bwProgress_DoWork(object sender, DoWorkEventArgs e)
 		{
-			bool contineUpdating = true;
+			bool continueUpdating = true;
 
-			while (contineUpdating)
+			while (continueUpdating)
 			{
-				contineUpdating = false;
+				continueUpdating = false;
 
 				//Determine the progress
 				for (int i = 0; i <= _ProgressItems.Count - 1; i++)
@@ -262,7 +262,7 @@ namespace StrataListViewBasics
 					{
 						//Update the progress
 						input.CurrentValue++;
-						contineUpdating = true;
+						continueUpdating = true;
 					}
 
 					//Store the new value for the next pass through
