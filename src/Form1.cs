@@ -24,7 +24,7 @@ namespace StrataListViewBasics
 			tlmMenu.SetActiveItem(0);
 		}
 
-		private void lnkGrouping_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		private void lnkGrouping_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			LoadGroupingList();
 		}
@@ -253,7 +253,7 @@ namespace StrataListViewBasics
 				continueUpdating = false;
 
 				//Determine the progress
-				for (int i = 0; i <= _ProgressItems.Count - 1; i++)
+				for (int i = 0; i < _ProgressItems.Count; i++)
 				{
 					ProgressUpdateContents input = _ProgressItems[i];
 					// ProgressUpdateContents is a struct, so input is a copy. The increment only
@@ -273,7 +273,7 @@ namespace StrataListViewBasics
 				}
 
 				//Force a significant delay between loop iterations
-				System.Threading.Thread.Sleep(100);
+				Thread.Sleep(100);
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace StrataListViewBasics
 				// This is a linear search by primary key for each report. With 100 rows, one pass
 				// scans 100 × 100 items. Keys are assumed unique; a duplicate key would update
 				// every matching row.
-				if (((int)item.CustomData["PrimaryKey"] == updateValue.PrimaryKey))
+				if ((int)item.CustomData["PrimaryKey"] == updateValue.PrimaryKey)
 				{
 					//Show the progress gradually
 					item.SubItems[1].ProgressValue = updateValue.CurrentValue;
