@@ -18,7 +18,7 @@ public class Form1Tests : IDisposable
 {
 	// Where the stubbed list puts its rows and cells: below a 22-pixel column header, 20 pixels a
 	// line, column 1 starting after the 24-pixel column 0.
-	private const int FirstLineMiddle = 32, LineHeight = 20, Column1 = 24;
+	internal const int FirstLineMiddle = 32, LineHeight = 20, Column1 = 24;
 	private readonly Form1 _Form;
 
 	public Form1Tests()

@@ -61,11 +61,11 @@ public class StrataListViewTests
 
 		// Lines: the ungrouped row and its footer, then the group's heading, the header and the grouped row.
 		foreach (int line in new[] { 1, 2, 3 })
-			Form1Tests.Click(list, 30, 32 + line * 20);
+			Form1Tests.Click(list, 30, Form1Tests.FirstLineMiddle + line * Form1Tests.LineHeight);
 		Assert.Empty(list.GetCheckedItems(1));
-		Form1Tests.Click(list, 30, 32 + 4 * 20);
+		Form1Tests.Click(list, 30, Form1Tests.FirstLineMiddle + 4 * Form1Tests.LineHeight);
 		Assert.Equal(new[] { grouped }, list.GetCheckedItems(1));
-		Form1Tests.Click(list, 30, 32);
+		Form1Tests.Click(list, 30, Form1Tests.FirstLineMiddle);
 		Assert.Equal(2, list.GetCheckedItems(1).Count);
 	}
 }
